@@ -71,11 +71,12 @@ namespace C_FinalProject_MelteRia.Tests
             return text;
         }
 
+        private static readonly string[] Boxes = { "fnTextBox", "lnTextBox", "eTextBox", "gNumTextBox", "phoneTextBox" };
+
         private static void Fill(Form form, string[] person)
         {
-            string[] boxes = { "fnTextBox", "lnTextBox", "eTextBox", "gNumTextBox", "phoneTextBox" };
-            for (int i = 0; i < boxes.Length; i++)
-                Find<TextBox>(form, boxes[i]).Text = person[i];
+            for (int i = 0; i < Boxes.Length; i++)
+                Find<TextBox>(form, Boxes[i]).Text = person[i];
         }
 
         // Adds each person through CustReservation; returns the pickers' check-in and check-out texts.
@@ -129,7 +130,7 @@ namespace C_FinalProject_MelteRia.Tests
             {
                 Fill(form, person);
                 Assert.Equal(message, Click(form, "addButton"));
-                Assert.Equal(person, new[] { "fnTextBox", "lnTextBox", "eTextBox", "gNumTextBox", "phoneTextBox" }.Select(b => Find<TextBox>(form, b).Text));
+                Assert.Equal(person, Boxes.Select(b => Find<TextBox>(form, b).Text));
             });
             Assert.False(File.Exists("Customer.txt"));
         }
