@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 
 
 namespace C_FinalProject_MelteRia
@@ -87,7 +88,7 @@ namespace C_FinalProject_MelteRia
                     phoneTextBox.Focus();
                     return;
                 }
-                else if (!Double.TryParse(phoneTextBox.Text, out double phone))
+                else if (!long.TryParse(phoneTextBox.Text, NumberStyles.None, null, out long phone))
                 {
                     MessageBox.Show("Please enter digits for the phone number.");
                     phoneTextBox.Focus();
@@ -103,6 +104,13 @@ namespace C_FinalProject_MelteRia
 
                 String checkOut;
                 checkOut = checkOutDate.Text;
+
+                if (checkOutDate.Value.Date <= checkInDate.Value.Date)
+                {
+                    MessageBox.Show("Please choose a check-out date after the check-in date.");
+                    checkOutDate.Focus();
+                    return;
+                }
 
 
 
