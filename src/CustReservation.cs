@@ -117,13 +117,11 @@ namespace C_FinalProject_MelteRia
                 customers = new Customers(fn, ln, email, phoneNumber,
                     checkIn, checkOut, numOfGuests);
 
-                String temp = customers.ToString();
-
                 // Append mode adds one line per booking and creates the file if it is absent;
                 // using closes the file before the boxes are cleared.
                 using (outFil = new StreamWriter(file, append: true))
                 {
-                    outFil.WriteLine(temp);
+                    outFil.WriteLine(customers.ToString());
                 }
 
                 // The boxes are cleared only after a successful write, and the date pickers keep
